@@ -106,7 +106,7 @@ namespace SimpleDirectoryAnalyzer
             if (lf.dateFilter && lf.sizeFilter == false)
             {
                 FileList = from file in files
-                           where file.LastWriteTime < lf.endDate && file.LastWriteTime > file.LastWriteTime
+                           where file.LastWriteTime < lf.endDate && file.LastWriteTime > lf.startDate
                               select file;
             }          
 
@@ -123,7 +123,7 @@ namespace SimpleDirectoryAnalyzer
             {
                 FileList = from file in files
                            where (decimal)file.Length < lf.endSize && (decimal)file.Length > lf.startSize
-                           && file.LastWriteTime < lf.endDate && file.LastWriteTime > file.LastWriteTime
+                           && file.LastWriteTime < lf.endDate && file.LastWriteTime > lf.startDate
                            select file;
             }
             
@@ -192,7 +192,7 @@ namespace SimpleDirectoryAnalyzer
             if (lf.dateFilter && lf.sizeFilter == false)
             {
                 FileList = from file in files
-                           where file.LastWriteTime < lf.endDate && file.LastWriteTime > file.LastWriteTime
+                           where file.LastWriteTime < lf.endDate && file.LastWriteTime > lf.startDate
                            select file;
             }
 
@@ -208,7 +208,7 @@ namespace SimpleDirectoryAnalyzer
             {
                 FileList = from file in files
                            where (decimal)file.Length < lf.endSize && (decimal)file.Length > lf.startSize
-                           && file.LastWriteTime < lf.endDate && file.LastWriteTime > file.LastWriteTime
+                           && file.LastWriteTime < lf.endDate && file.LastWriteTime > lf.startDate
                            select file;
             }
 

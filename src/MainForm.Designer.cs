@@ -44,9 +44,48 @@ namespace SimpleDirectoryAnalyzer
             this.columnFilesFolder = new System.Windows.Forms.ColumnHeader();
             this.columnFilesExtension = new System.Windows.Forms.ColumnHeader();
             this.columnFilesSize = new System.Windows.Forms.ColumnHeader();
+            this.checkBoxSize = new System.Windows.Forms.CheckBox();
+            this.numericUpDownSizeFrom = new System.Windows.Forms.NumericUpDown();
+            this.labelSizeTo = new System.Windows.Forms.Label();
+            this.numericUpDownSizeTo = new System.Windows.Forms.NumericUpDown();
+            this.checkBoxDate = new System.Windows.Forms.CheckBox();
+            this.dateTimePickerFrom = new System.Windows.Forms.DateTimePicker();
+            this.labelDateTo = new System.Windows.Forms.Label();
+            this.dateTimePickerTo = new System.Windows.Forms.DateTimePicker();
+            this.buttonApply = new System.Windows.Forms.Button();
+            this.radioButtonKB = new System.Windows.Forms.RadioButton();
+            this.radioButtonMB = new System.Windows.Forms.RadioButton();
+            this.labelTop = new System.Windows.Forms.Label();
+            this.numericUpDownTop = new System.Windows.Forms.NumericUpDown();
+            this.tabPageBiggest = new System.Windows.Forms.TabPage();
+            this.listViewBiggest = new System.Windows.Forms.ListView();
+            this.columnBiggestName = new System.Windows.Forms.ColumnHeader();
+            this.columnBiggestFolder = new System.Windows.Forms.ColumnHeader();
+            this.columnBiggestExtension = new System.Windows.Forms.ColumnHeader();
+            this.columnBiggestSize = new System.Windows.Forms.ColumnHeader();
+            this.tabPageExtensions = new System.Windows.Forms.TabPage();
+            this.listViewExtensions = new System.Windows.Forms.ListView();
+            this.columnExtensionsExtension = new System.Windows.Forms.ColumnHeader();
+            this.columnExtensionsCount = new System.Windows.Forms.ColumnHeader();
+            this.columnExtensionsPercentage = new System.Windows.Forms.ColumnHeader();
+            this.tabPageHidden = new System.Windows.Forms.TabPage();
+            this.listViewHidden = new System.Windows.Forms.ListView();
+            this.columnHiddenName = new System.Windows.Forms.ColumnHeader();
+            this.columnHiddenFolder = new System.Windows.Forms.ColumnHeader();
+            this.tabPageDuplicates = new System.Windows.Forms.TabPage();
+            this.listViewDuplicates = new System.Windows.Forms.ListView();
+            this.columnDuplicatesName = new System.Windows.Forms.ColumnHeader();
+            this.columnDuplicatesFolder = new System.Windows.Forms.ColumnHeader();
             this.folderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.tabControlViews.SuspendLayout();
             this.tabPageFiles.SuspendLayout();
+            this.tabPageBiggest.SuspendLayout();
+            this.tabPageExtensions.SuspendLayout();
+            this.tabPageHidden.SuspendLayout();
+            this.tabPageDuplicates.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSizeFrom)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSizeTo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTop)).BeginInit();
             this.SuspendLayout();
             // 
             // labelFolder
@@ -115,12 +154,136 @@ namespace SimpleDirectoryAnalyzer
             this.labelSize.Location = new System.Drawing.Point(200, 45);
             this.labelSize.Name = "labelSize";
             // 
+            // checkBoxSize
+            // 
+            this.checkBoxSize.AutoSize = true;
+            this.checkBoxSize.Location = new System.Drawing.Point(12, 75);
+            this.checkBoxSize.Name = "checkBoxSize";
+            this.checkBoxSize.Text = "Size (KB) from";
+            // 
+            // numericUpDownSizeFrom
+            // 
+            this.numericUpDownSizeFrom.Location = new System.Drawing.Point(120, 73);
+            this.numericUpDownSizeFrom.Maximum = new decimal(new int[] {
+            100000000,
+            0,
+            0,
+            0});
+            this.numericUpDownSizeFrom.Name = "numericUpDownSizeFrom";
+            this.numericUpDownSizeFrom.Size = new System.Drawing.Size(90, 20);
+            // 
+            // labelSizeTo
+            // 
+            this.labelSizeTo.AutoSize = true;
+            this.labelSizeTo.Location = new System.Drawing.Point(215, 76);
+            this.labelSizeTo.Name = "labelSizeTo";
+            this.labelSizeTo.Text = "to";
+            // 
+            // numericUpDownSizeTo
+            // 
+            this.numericUpDownSizeTo.Location = new System.Drawing.Point(240, 73);
+            this.numericUpDownSizeTo.Maximum = new decimal(new int[] {
+            100000000,
+            0,
+            0,
+            0});
+            this.numericUpDownSizeTo.Name = "numericUpDownSizeTo";
+            this.numericUpDownSizeTo.Size = new System.Drawing.Size(90, 20);
+            this.numericUpDownSizeTo.Value = new decimal(new int[] {
+            1024,
+            0,
+            0,
+            0});
+            // 
+            // checkBoxDate
+            // 
+            this.checkBoxDate.AutoSize = true;
+            this.checkBoxDate.Location = new System.Drawing.Point(350, 75);
+            this.checkBoxDate.Name = "checkBoxDate";
+            this.checkBoxDate.Text = "Date from";
+            // 
+            // dateTimePickerFrom
+            // 
+            this.dateTimePickerFrom.CustomFormat = "yyyy-MM-dd HH:mm";
+            this.dateTimePickerFrom.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerFrom.Location = new System.Drawing.Point(440, 73);
+            this.dateTimePickerFrom.Name = "dateTimePickerFrom";
+            this.dateTimePickerFrom.Size = new System.Drawing.Size(150, 20);
+            // 
+            // labelDateTo
+            // 
+            this.labelDateTo.AutoSize = true;
+            this.labelDateTo.Location = new System.Drawing.Point(595, 76);
+            this.labelDateTo.Name = "labelDateTo";
+            this.labelDateTo.Text = "to";
+            // 
+            // dateTimePickerTo
+            // 
+            this.dateTimePickerTo.CustomFormat = "yyyy-MM-dd HH:mm";
+            this.dateTimePickerTo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerTo.Location = new System.Drawing.Point(620, 73);
+            this.dateTimePickerTo.Name = "dateTimePickerTo";
+            this.dateTimePickerTo.Size = new System.Drawing.Size(150, 20);
+            // 
+            // buttonApply
+            // 
+            this.buttonApply.Enabled = false;
+            this.buttonApply.Location = new System.Drawing.Point(880, 70);
+            this.buttonApply.Name = "buttonApply";
+            this.buttonApply.Size = new System.Drawing.Size(75, 23);
+            this.buttonApply.Text = "Apply";
+            this.buttonApply.Click += new System.EventHandler(this.buttonApply_Click);
+            // 
+            // radioButtonKB
+            // 
+            this.radioButtonKB.Checked = true;
+            this.radioButtonKB.Location = new System.Drawing.Point(12, 105);
+            this.radioButtonKB.Name = "radioButtonKB";
+            this.radioButtonKB.Size = new System.Drawing.Size(45, 20);
+            this.radioButtonKB.Text = "KB";
+            // 
+            // radioButtonMB
+            // 
+            this.radioButtonMB.Location = new System.Drawing.Point(60, 105);
+            this.radioButtonMB.Name = "radioButtonMB";
+            this.radioButtonMB.Size = new System.Drawing.Size(45, 20);
+            this.radioButtonMB.Text = "MB";
+            this.radioButtonMB.CheckedChanged += new System.EventHandler(this.radioButtonMB_CheckedChanged);
+            // 
+            // labelTop
+            // 
+            this.labelTop.AutoSize = true;
+            this.labelTop.Location = new System.Drawing.Point(130, 107);
+            this.labelTop.Name = "labelTop";
+            this.labelTop.Text = "Biggest files:";
+            // 
+            // numericUpDownTop
+            // 
+            this.numericUpDownTop.Location = new System.Drawing.Point(215, 104);
+            this.numericUpDownTop.Maximum = new decimal(new int[] {
+            100000,
+            0,
+            0,
+            0});
+            this.numericUpDownTop.Name = "numericUpDownTop";
+            this.numericUpDownTop.Size = new System.Drawing.Size(70, 20);
+            this.numericUpDownTop.Value = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.numericUpDownTop.ValueChanged += new System.EventHandler(this.numericUpDownTop_ValueChanged);
+            // 
             // tabControlViews
             // 
             this.tabControlViews.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.tabControlViews.Controls.Add(this.tabPageFiles);
+            this.tabControlViews.Controls.Add(this.tabPageBiggest);
+            this.tabControlViews.Controls.Add(this.tabPageExtensions);
+            this.tabControlViews.Controls.Add(this.tabPageHidden);
+            this.tabControlViews.Controls.Add(this.tabPageDuplicates);
             this.tabControlViews.Location = new System.Drawing.Point(12, 135);
             this.tabControlViews.Name = "tabControlViews";
             this.tabControlViews.SelectedIndex = 0;
@@ -143,7 +306,7 @@ namespace SimpleDirectoryAnalyzer
             this.listViewFiles.FullRowSelect = true;
             this.listViewFiles.Name = "listViewFiles";
             this.listViewFiles.View = System.Windows.Forms.View.Details;
-            this.listViewFiles.VisibleChanged += new System.EventHandler(this.listView_VisibleChanged);
+            this.listViewFiles.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
             // 
             // columnFilesName
             // 
@@ -166,6 +329,135 @@ namespace SimpleDirectoryAnalyzer
             this.columnFilesSize.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.columnFilesSize.Width = 120;
             // 
+            // tabPageBiggest
+            // 
+            this.tabPageBiggest.Controls.Add(this.listViewBiggest);
+            this.tabPageBiggest.Name = "tabPageBiggest";
+            this.tabPageBiggest.Text = "Biggest files";
+            // 
+            // listViewBiggest
+            // 
+            this.listViewBiggest.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnBiggestName,
+            this.columnBiggestFolder,
+            this.columnBiggestExtension,
+            this.columnBiggestSize});
+            this.listViewBiggest.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listViewBiggest.FullRowSelect = true;
+            this.listViewBiggest.Name = "listViewBiggest";
+            this.listViewBiggest.View = System.Windows.Forms.View.Details;
+            this.listViewBiggest.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // columnBiggestName
+            // 
+            this.columnBiggestName.Text = "Name";
+            this.columnBiggestName.Width = 220;
+            // 
+            // columnBiggestFolder
+            // 
+            this.columnBiggestFolder.Text = "Folder";
+            this.columnBiggestFolder.Width = 420;
+            // 
+            // columnBiggestExtension
+            // 
+            this.columnBiggestExtension.Text = "Extension";
+            this.columnBiggestExtension.Width = 80;
+            // 
+            // columnBiggestSize
+            // 
+            this.columnBiggestSize.Text = "Size";
+            this.columnBiggestSize.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.columnBiggestSize.Width = 120;
+            // 
+            // tabPageExtensions
+            // 
+            this.tabPageExtensions.Controls.Add(this.listViewExtensions);
+            this.tabPageExtensions.Name = "tabPageExtensions";
+            this.tabPageExtensions.Text = "File types";
+            // 
+            // listViewExtensions
+            // 
+            this.listViewExtensions.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnExtensionsExtension,
+            this.columnExtensionsCount,
+            this.columnExtensionsPercentage});
+            this.listViewExtensions.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listViewExtensions.FullRowSelect = true;
+            this.listViewExtensions.Name = "listViewExtensions";
+            this.listViewExtensions.View = System.Windows.Forms.View.Details;
+            this.listViewExtensions.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // columnExtensionsExtension
+            // 
+            this.columnExtensionsExtension.Text = "Extension";
+            this.columnExtensionsExtension.Width = 120;
+            // 
+            // columnExtensionsCount
+            // 
+            this.columnExtensionsCount.Text = "Count";
+            this.columnExtensionsCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.columnExtensionsCount.Width = 100;
+            // 
+            // columnExtensionsPercentage
+            // 
+            this.columnExtensionsPercentage.Text = "Percentage";
+            this.columnExtensionsPercentage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.columnExtensionsPercentage.Width = 100;
+            // 
+            // tabPageHidden
+            // 
+            this.tabPageHidden.Controls.Add(this.listViewHidden);
+            this.tabPageHidden.Name = "tabPageHidden";
+            this.tabPageHidden.Text = "Hidden files";
+            // 
+            // listViewHidden
+            // 
+            this.listViewHidden.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHiddenName,
+            this.columnHiddenFolder});
+            this.listViewHidden.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listViewHidden.FullRowSelect = true;
+            this.listViewHidden.Name = "listViewHidden";
+            this.listViewHidden.View = System.Windows.Forms.View.Details;
+            this.listViewHidden.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // columnHiddenName
+            // 
+            this.columnHiddenName.Text = "Name";
+            this.columnHiddenName.Width = 220;
+            // 
+            // columnHiddenFolder
+            // 
+            this.columnHiddenFolder.Text = "Folder";
+            this.columnHiddenFolder.Width = 420;
+            // 
+            // tabPageDuplicates
+            // 
+            this.tabPageDuplicates.Controls.Add(this.listViewDuplicates);
+            this.tabPageDuplicates.Name = "tabPageDuplicates";
+            this.tabPageDuplicates.Text = "Duplicates";
+            // 
+            // listViewDuplicates
+            // 
+            this.listViewDuplicates.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnDuplicatesName,
+            this.columnDuplicatesFolder});
+            this.listViewDuplicates.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.listViewDuplicates.FullRowSelect = true;
+            this.listViewDuplicates.Name = "listViewDuplicates";
+            this.listViewDuplicates.View = System.Windows.Forms.View.Details;
+            this.listViewDuplicates.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_ColumnClick);
+            // 
+            // columnDuplicatesName
+            // 
+            this.columnDuplicatesName.Text = "Name";
+            this.columnDuplicatesName.Width = 220;
+            // 
+            // columnDuplicatesFolder
+            // 
+            this.columnDuplicatesFolder.Text = "Folder";
+            this.columnDuplicatesFolder.Width = 420;
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -180,11 +472,31 @@ namespace SimpleDirectoryAnalyzer
             this.Controls.Add(this.buttonClear);
             this.Controls.Add(this.labelFiles);
             this.Controls.Add(this.labelSize);
+            this.Controls.Add(this.checkBoxSize);
+            this.Controls.Add(this.numericUpDownSizeFrom);
+            this.Controls.Add(this.labelSizeTo);
+            this.Controls.Add(this.numericUpDownSizeTo);
+            this.Controls.Add(this.checkBoxDate);
+            this.Controls.Add(this.dateTimePickerFrom);
+            this.Controls.Add(this.labelDateTo);
+            this.Controls.Add(this.dateTimePickerTo);
+            this.Controls.Add(this.buttonApply);
+            this.Controls.Add(this.radioButtonKB);
+            this.Controls.Add(this.radioButtonMB);
+            this.Controls.Add(this.labelTop);
+            this.Controls.Add(this.numericUpDownTop);
             this.Controls.Add(this.tabControlViews);
             this.Name = "MainForm";
             this.Text = "Simple Directory Analyzer";
             this.tabControlViews.ResumeLayout(false);
             this.tabPageFiles.ResumeLayout(false);
+            this.tabPageBiggest.ResumeLayout(false);
+            this.tabPageExtensions.ResumeLayout(false);
+            this.tabPageHidden.ResumeLayout(false);
+            this.tabPageDuplicates.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSizeFrom)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownSizeTo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownTop)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -208,6 +520,38 @@ namespace SimpleDirectoryAnalyzer
         private System.Windows.Forms.ColumnHeader columnFilesFolder;
         private System.Windows.Forms.ColumnHeader columnFilesExtension;
         private System.Windows.Forms.ColumnHeader columnFilesSize;
+        private System.Windows.Forms.CheckBox checkBoxSize;
+        private System.Windows.Forms.NumericUpDown numericUpDownSizeFrom;
+        private System.Windows.Forms.Label labelSizeTo;
+        private System.Windows.Forms.NumericUpDown numericUpDownSizeTo;
+        private System.Windows.Forms.CheckBox checkBoxDate;
+        private System.Windows.Forms.DateTimePicker dateTimePickerFrom;
+        private System.Windows.Forms.Label labelDateTo;
+        private System.Windows.Forms.DateTimePicker dateTimePickerTo;
+        private System.Windows.Forms.Button buttonApply;
+        private System.Windows.Forms.RadioButton radioButtonKB;
+        private System.Windows.Forms.RadioButton radioButtonMB;
+        private System.Windows.Forms.Label labelTop;
+        private System.Windows.Forms.NumericUpDown numericUpDownTop;
+        private System.Windows.Forms.TabPage tabPageBiggest;
+        private System.Windows.Forms.ListView listViewBiggest;
+        private System.Windows.Forms.ColumnHeader columnBiggestName;
+        private System.Windows.Forms.ColumnHeader columnBiggestFolder;
+        private System.Windows.Forms.ColumnHeader columnBiggestExtension;
+        private System.Windows.Forms.ColumnHeader columnBiggestSize;
+        private System.Windows.Forms.TabPage tabPageExtensions;
+        private System.Windows.Forms.ListView listViewExtensions;
+        private System.Windows.Forms.ColumnHeader columnExtensionsExtension;
+        private System.Windows.Forms.ColumnHeader columnExtensionsCount;
+        private System.Windows.Forms.ColumnHeader columnExtensionsPercentage;
+        private System.Windows.Forms.TabPage tabPageHidden;
+        private System.Windows.Forms.ListView listViewHidden;
+        private System.Windows.Forms.ColumnHeader columnHiddenName;
+        private System.Windows.Forms.ColumnHeader columnHiddenFolder;
+        private System.Windows.Forms.TabPage tabPageDuplicates;
+        private System.Windows.Forms.ListView listViewDuplicates;
+        private System.Windows.Forms.ColumnHeader columnDuplicatesName;
+        private System.Windows.Forms.ColumnHeader columnDuplicatesFolder;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog;
     }
 }

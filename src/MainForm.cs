@@ -9,9 +9,22 @@ namespace SimpleDirectoryAnalyzer
     /// </summary>
     partial class MainForm : Form
     {
+        /// <summary>
+        /// Header texts of the columns that sort as numbers.
+        /// </summary>
+        static readonly string[] NumberColumns = { "Size", "Count", "Percentage" };
+
+        /// <summary>
+        /// The views that a scan fills, in the order of their tabs.
+        /// </summary>
+        readonly ListView[] views;
+
         public MainForm()
         {
             InitializeComponent();
+            views = new ListView[] { listViewFiles, listViewBiggest, listViewExtensions, listViewHidden, listViewDuplicates };
+            dateTimePickerFrom.Value = DateTime.Today.AddYears(-1);
+            dateTimePickerTo.Value = DateTime.Today.AddDays(1);
             ShowTotals();
         }
 
@@ -22,26 +35,32 @@ namespace SimpleDirectoryAnalyzer
         }
 
         /// <summary>
-        /// Clear needs a scan first, since ClearAll empties the list that a scan assigns.
+        /// Clear and Apply need a scan first, since ClearAll empties the list that a scan assigns.
         /// </summary>
         private void UpdateButtons(bool scanning)
         {
             buttonScan.Enabled = !scanning;
             buttonStop.Enabled = scanning;
-            buttonClear.Enabled = !scanning && CManager.files != null;
+            buttonClear.Enabled = buttonApply.Enabled = !scanning && CManager.files != null;
         }
 
         /// <summary>
-        /// Under Mono a details view loses its column headers when CManager hides and shows it
-        /// around a refill; setting the view again lays the headers out anew.
+        /// Under Mono a view lays itself out again for each row added, and loses its column
+        /// headers when CManager hides and shows it. Between BeginUpdate and EndUpdate it does
+        /// neither, and EndUpdate lays it out once.
         /// </summary>
-        private void listView_VisibleChanged(object sender, EventArgs e)
+        private void SetUpdating(bool updating)
         {
-            ListView lw = (ListView)sender;
-            if (lw.Visible)
+            foreach (ListView lw in views)
             {
-                lw.View = View.List;
-                lw.View = View.Details;
+                if (updating)
+                {
+                    lw.BeginUpdate();
+                }
+                else
+                {
+                    lw.EndUpdate();
+                }
             }
         }
 
@@ -69,10 +88,15 @@ namespace SimpleDirectoryAnalyzer
             // Abort leaves the signal set, so it is reset for each new scan.
             CManager.StopSignal = false;
             UpdateButtons(true);
+            SetUpdating(true);
             try
             {
                 CManager.files = CManager.GetFiles(folder, checkBoxSubfolders.Checked);
                 CManager.ListFiles(listViewFiles, folder, checkBoxSubfolders.Checked, CManager.ListFilterCurrent);
+                CManager.ListBiggest(listViewBiggest, (int)numericUpDownTop.Value);
+                CManager.ListExtensions(listViewExtensions);
+                CManager.ListHiddenFiles(listViewHidden);
+                CManager.ListDuplicates(listViewDuplicates);
             }
             catch (Exception ex)
             {
@@ -80,6 +104,7 @@ namespace SimpleDirectoryAnalyzer
             }
             finally
             {
+                SetUpdating(false);
                 UpdateButtons(false);
             }
             ShowTotals();
@@ -93,9 +118,99 @@ namespace SimpleDirectoryAnalyzer
         private void buttonClear_Click(object sender, EventArgs e)
         {
             CManager.ClearAll();
-            listViewFiles.Items.Clear();
+            foreach (ListView lw in views)
+            {
+                lw.Items.Clear();
+            }
+            // ClearAll drops the filter, so the boxes show that none is in force.
+            checkBoxSize.Checked = false;
+            checkBoxDate.Checked = false;
             ShowTotals();
             UpdateButtons(false);
+        }
+
+        /// <summary>
+        /// Sizes are given in KB and RefreshList compares bytes. The filter is also kept for the
+        /// next scan.
+        /// </summary>
+        private void buttonApply_Click(object sender, EventArgs e)
+        {
+            ListFilter lf = new ListFilter();
+            lf.sizeFilter = checkBoxSize.Checked;
+            lf.startSize = (decimal)CManager.KBToBytes((float)numericUpDownSizeFrom.Value);
+            lf.endSize = (decimal)CManager.KBToBytes((float)numericUpDownSizeTo.Value);
+            lf.dateFilter = checkBoxDate.Checked;
+            lf.startDate = dateTimePickerFrom.Value;
+            lf.endDate = dateTimePickerTo.Value;
+            listViewFiles.BeginUpdate();
+            CManager.RefreshList(listViewFiles, lf);
+            listViewFiles.EndUpdate();
+        }
+
+        private void radioButtonMB_CheckedChanged(object sender, EventArgs e)
+        {
+            CManager.SizeUnitInUse = radioButtonMB.Checked ? SizeUnit.MB : SizeUnit.KB;
+            ShowSizeUnit(listViewFiles);
+            ShowSizeUnit(listViewBiggest);
+        }
+
+        /// <summary>
+        /// Rewrites the Size column in CManager.SizeUnitInUse from the sizes that each cell keeps
+        /// in its tag, without reading the files again.
+        /// </summary>
+        internal static void ShowSizeUnit(ListView lw)
+        {
+            foreach (ListViewItem item in lw.Items)
+            {
+                ListViewItem.ListViewSubItem size = item.SubItems[3];
+                FileSizes fs = (FileSizes)size.Tag;
+                size.Text = (CManager.SizeUnitInUse == SizeUnit.MB ? fs.MBSize : fs.KBSize).ToString("#0.000");
+            }
+        }
+
+        private void numericUpDownTop_ValueChanged(object sender, EventArgs e)
+        {
+            if (CManager.files != null)
+            {
+                listViewBiggest.BeginUpdate();
+                CManager.ListBiggest(listViewBiggest, (int)numericUpDownTop.Value);
+                listViewBiggest.EndUpdate();
+            }
+        }
+
+        private void listView_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            SortByColumn((ListView)sender, e.Column);
+        }
+
+        /// <summary>
+        /// Sorts a view by a column, ascending; a second click on the same column sorts it
+        /// descending. The sorter is kept in the view's Tag and set only for the sort: under
+        /// Mono a view with a sorter sorts all its rows again for each row added.
+        /// </summary>
+        internal static void SortByColumn(ListView lw, int column)
+        {
+            ListViewColumnSorter sorter = lw.Tag as ListViewColumnSorter;
+            if (sorter == null)
+            {
+                sorter = new ListViewColumnSorter();
+                lw.Tag = sorter;
+            }
+
+            if (sorter.SortColumn == column && sorter.SortOrderUsed == MySortOrder.Ascending)
+            {
+                sorter.SortOrderUsed = MySortOrder.Descending;
+            }
+            else
+            {
+                sorter.SortColumn = column;
+                sorter.SortOrderUsed = MySortOrder.Ascending;
+            }
+            sorter.SortColumnType = Array.IndexOf(NumberColumns, lw.Columns[column].Text) >= 0 ? MyColumnType.Integer : MyColumnType.Text;
+
+            // Setting the sorter sorts the view.
+            lw.ListViewItemSorter = sorter;
+            lw.ListViewItemSorter = null;
         }
     }
 }

@@ -4,40 +4,15 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
-// CManager keeps one scan in static fields, so the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace SimpleDirectoryAnalyzer.Tests
 {
-    /// <summary>
-    /// A temp tree: top.txt (3072 bytes) and top.log (1024) at the top, sub/inner.txt (2048) below.
-    /// </summary>
-    public class ScanTests : IDisposable
+    public class ScanTests : TempTree
     {
-        readonly string root = Path.Combine(Path.GetTempPath(), "sda-" + Guid.NewGuid().ToString("N"));
-
         public ScanTests()
         {
-            Directory.CreateDirectory(Path.Combine(root, "sub"));
-            File.WriteAllBytes(Path.Combine(root, "top.txt"), new byte[3072]);
-            File.WriteAllBytes(Path.Combine(root, "top.log"), new byte[1024]);
-            File.WriteAllBytes(Path.Combine(root, "sub", "inner.txt"), new byte[2048]);
-            CManager.StopSignal = false;
-            CManager.ListFilterCurrent = new ListFilter();
-            CManager.SizeUnitInUse = SizeUnit.KB;
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(root, true);
-        }
-
-        ListView Scan(bool subfolders)
-        {
-            var lw = new ListView();
-            CManager.files = CManager.GetFiles(root, subfolders);
-            CManager.ListFiles(lw, root, subfolders, CManager.ListFilterCurrent);
-            return lw;
+            AddFile("top.txt", 3072, DateTime.Now);
+            AddFile("top.log", 1024, DateTime.Now);
+            AddFile(Path.Combine("sub", "inner.txt"), 2048, DateTime.Now);
         }
 
         [Fact]
