@@ -76,6 +76,13 @@ namespace SimpleDirectoryAnalyzer
             this.listViewDuplicates = new System.Windows.Forms.ListView();
             this.columnDuplicatesName = new System.Windows.Forms.ColumnHeader();
             this.columnDuplicatesFolder = new System.Windows.Forms.ColumnHeader();
+            this.checkBoxReportFiles = new System.Windows.Forms.CheckBox();
+            this.checkBoxReportTypes = new System.Windows.Forms.CheckBox();
+            this.checkBoxReportDuplicates = new System.Windows.Forms.CheckBox();
+            this.checkBoxReportHidden = new System.Windows.Forms.CheckBox();
+            this.checkBoxReportBiggest = new System.Windows.Forms.CheckBox();
+            this.buttonReport = new System.Windows.Forms.Button();
+            this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.folderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.tabControlViews.SuspendLayout();
             this.tabPageFiles.SuspendLayout();
@@ -273,6 +280,65 @@ namespace SimpleDirectoryAnalyzer
             0,
             0});
             this.numericUpDownTop.ValueChanged += new System.EventHandler(this.numericUpDownTop_ValueChanged);
+            // 
+            // checkBoxReportFiles
+            // 
+            this.checkBoxReportFiles.AutoSize = true;
+            this.checkBoxReportFiles.Checked = true;
+            this.checkBoxReportFiles.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxReportFiles.Location = new System.Drawing.Point(330, 106);
+            this.checkBoxReportFiles.Name = "checkBoxReportFiles";
+            this.checkBoxReportFiles.Text = "File list";
+            // 
+            // checkBoxReportTypes
+            // 
+            this.checkBoxReportTypes.AutoSize = true;
+            this.checkBoxReportTypes.Checked = true;
+            this.checkBoxReportTypes.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxReportTypes.Location = new System.Drawing.Point(420, 106);
+            this.checkBoxReportTypes.Name = "checkBoxReportTypes";
+            this.checkBoxReportTypes.Text = "File types";
+            // 
+            // checkBoxReportDuplicates
+            // 
+            this.checkBoxReportDuplicates.AutoSize = true;
+            this.checkBoxReportDuplicates.Checked = true;
+            this.checkBoxReportDuplicates.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxReportDuplicates.Location = new System.Drawing.Point(515, 106);
+            this.checkBoxReportDuplicates.Name = "checkBoxReportDuplicates";
+            this.checkBoxReportDuplicates.Text = "Duplicates";
+            // 
+            // checkBoxReportHidden
+            // 
+            this.checkBoxReportHidden.AutoSize = true;
+            this.checkBoxReportHidden.Checked = true;
+            this.checkBoxReportHidden.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxReportHidden.Location = new System.Drawing.Point(610, 106);
+            this.checkBoxReportHidden.Name = "checkBoxReportHidden";
+            this.checkBoxReportHidden.Text = "Hidden files";
+            // 
+            // checkBoxReportBiggest
+            // 
+            this.checkBoxReportBiggest.AutoSize = true;
+            this.checkBoxReportBiggest.Checked = true;
+            this.checkBoxReportBiggest.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxReportBiggest.Location = new System.Drawing.Point(715, 106);
+            this.checkBoxReportBiggest.Name = "checkBoxReportBiggest";
+            this.checkBoxReportBiggest.Text = "Biggest files";
+            // 
+            // buttonReport
+            // 
+            this.buttonReport.Enabled = false;
+            this.buttonReport.Location = new System.Drawing.Point(880, 102);
+            this.buttonReport.Name = "buttonReport";
+            this.buttonReport.Size = new System.Drawing.Size(75, 23);
+            this.buttonReport.Text = "Save report";
+            this.buttonReport.Click += new System.EventHandler(this.buttonReport_Click);
+            // 
+            // saveFileDialog
+            // 
+            this.saveFileDialog.DefaultExt = "html";
+            this.saveFileDialog.Filter = "HTML files (*.html)|*.html";
             // 
             // tabControlViews
             // 
@@ -485,6 +551,12 @@ namespace SimpleDirectoryAnalyzer
             this.Controls.Add(this.radioButtonMB);
             this.Controls.Add(this.labelTop);
             this.Controls.Add(this.numericUpDownTop);
+            this.Controls.Add(this.checkBoxReportFiles);
+            this.Controls.Add(this.checkBoxReportTypes);
+            this.Controls.Add(this.checkBoxReportDuplicates);
+            this.Controls.Add(this.checkBoxReportHidden);
+            this.Controls.Add(this.checkBoxReportBiggest);
+            this.Controls.Add(this.buttonReport);
             this.Controls.Add(this.tabControlViews);
             this.Name = "MainForm";
             this.Text = "Simple Directory Analyzer";
@@ -553,5 +625,12 @@ namespace SimpleDirectoryAnalyzer
         private System.Windows.Forms.ColumnHeader columnDuplicatesName;
         private System.Windows.Forms.ColumnHeader columnDuplicatesFolder;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog;
+        private System.Windows.Forms.CheckBox checkBoxReportFiles;
+        private System.Windows.Forms.CheckBox checkBoxReportTypes;
+        private System.Windows.Forms.CheckBox checkBoxReportDuplicates;
+        private System.Windows.Forms.CheckBox checkBoxReportHidden;
+        private System.Windows.Forms.CheckBox checkBoxReportBiggest;
+        private System.Windows.Forms.Button buttonReport;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog;
     }
 }

@@ -19,6 +19,11 @@ namespace SimpleDirectoryAnalyzer
         /// </summary>
         readonly ListView[] views;
 
+        /// <summary>
+        /// Whether the scan shown took in subfolders, for the report.
+        /// </summary>
+        bool scannedSubfolders = false;
+
         public MainForm()
         {
             InitializeComponent();
@@ -35,13 +40,15 @@ namespace SimpleDirectoryAnalyzer
         }
 
         /// <summary>
-        /// Clear and Apply need a scan first, since ClearAll empties the list that a scan assigns.
+        /// Clear and Apply need a scan first, since ClearAll empties the list that a scan assigns;
+        /// the report needs a scan on show.
         /// </summary>
         private void UpdateButtons(bool scanning)
         {
             buttonScan.Enabled = !scanning;
             buttonStop.Enabled = scanning;
             buttonClear.Enabled = buttonApply.Enabled = !scanning && CManager.files != null;
+            buttonReport.Enabled = !scanning && CManager.ActiveFolder;
         }
 
         /// <summary>
@@ -91,6 +98,7 @@ namespace SimpleDirectoryAnalyzer
             SetUpdating(true);
             try
             {
+                scannedSubfolders = checkBoxSubfolders.Checked;
                 CManager.files = CManager.GetFiles(folder, checkBoxSubfolders.Checked);
                 CManager.ListFiles(listViewFiles, folder, checkBoxSubfolders.Checked, CManager.ListFilterCurrent);
                 CManager.ListBiggest(listViewBiggest, (int)numericUpDownTop.Value);
@@ -211,6 +219,40 @@ namespace SimpleDirectoryAnalyzer
             // Setting the sorter sorts the view.
             lw.ListViewItemSorter = sorter;
             lw.ListViewItemSorter = null;
+        }
+
+        private void buttonReport_Click(object sender, EventArgs e)
+        {
+            if (saveFileDialog.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+
+            CHTMLReport report = new CHTMLReport();
+            report.ListFiles = listViewFiles;
+            report.ListExt = listViewExtensions;
+            report.ListDup = listViewDuplicates;
+            report.ListHidden = listViewHidden;
+            report.ListBiggest = listViewBiggest;
+            report.Folder = CManager.Folder;
+            report.TotalFiles = CManager.FilesCount.ToString();
+            report.TotalSize = CManager.FolderSize.ToString("#0.000");
+            report.IncludeSubfolders = scannedSubfolders;
+            report.ListFilterObject = CManager.ListFilterCurrent;
+            report.IncludeFileList = checkBoxReportFiles.Checked;
+            report.IncludeExtensionList = checkBoxReportTypes.Checked;
+            report.IncludeDuplicateList = checkBoxReportDuplicates.Checked;
+            report.IncludeHiddenList = checkBoxReportHidden.Checked;
+            report.IncludeBiggest = checkBoxReportBiggest.Checked;
+            report.WriteReport();
+            try
+            {
+                report.Save(saveFileDialog.FileName);
+            }
+            catch (Exception)
+            {
+                // Save has already shown why the file could not be written.
+            }
         }
     }
 }
