@@ -98,9 +98,9 @@ namespace SimpleDirectoryAnalyzer
             SetUpdating(true);
             try
             {
-                scannedSubfolders = checkBoxSubfolders.Checked;
                 CManager.files = CManager.GetFiles(folder, checkBoxSubfolders.Checked);
                 CManager.ListFiles(listViewFiles, folder, checkBoxSubfolders.Checked, CManager.ListFilterCurrent);
+                scannedSubfolders = checkBoxSubfolders.Checked;
                 CManager.ListBiggest(listViewBiggest, (int)numericUpDownTop.Value);
                 CManager.ListExtensions(listViewExtensions);
                 CManager.ListHiddenFiles(listViewHidden);
