@@ -138,21 +138,30 @@ namespace SimpleDirectoryAnalyzer
         }
 
         /// <summary>
-        /// Sizes are given in KB and RefreshList compares bytes. The filter is also kept for the
-        /// next scan.
+        /// RefreshList also keeps the filter for the next scan.
         /// </summary>
         private void buttonApply_Click(object sender, EventArgs e)
         {
-            ListFilter lf = new ListFilter();
-            lf.sizeFilter = checkBoxSize.Checked;
-            lf.startSize = (decimal)CManager.KBToBytes((float)numericUpDownSizeFrom.Value);
-            lf.endSize = (decimal)CManager.KBToBytes((float)numericUpDownSizeTo.Value);
-            lf.dateFilter = checkBoxDate.Checked;
-            lf.startDate = dateTimePickerFrom.Value;
-            lf.endDate = dateTimePickerTo.Value;
+            ListFilter lf = MakeFilter(checkBoxSize.Checked, numericUpDownSizeFrom.Value, numericUpDownSizeTo.Value,
+                checkBoxDate.Checked, dateTimePickerFrom.Value, dateTimePickerTo.Value);
             listViewFiles.BeginUpdate();
             CManager.RefreshList(listViewFiles, lf);
             listViewFiles.EndUpdate();
+        }
+
+        /// <summary>
+        /// Sizes are given in KB and RefreshList compares bytes.
+        /// </summary>
+        internal static ListFilter MakeFilter(bool size, decimal fromKB, decimal toKB, bool date, DateTime from, DateTime to)
+        {
+            ListFilter lf = new ListFilter();
+            lf.sizeFilter = size;
+            lf.startSize = (decimal)CManager.KBToBytes((float)fromKB);
+            lf.endSize = (decimal)CManager.KBToBytes((float)toKB);
+            lf.dateFilter = date;
+            lf.startDate = from;
+            lf.endDate = to;
+            return lf;
         }
 
         private void radioButtonMB_CheckedChanged(object sender, EventArgs e)

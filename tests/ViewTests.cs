@@ -21,29 +21,14 @@ namespace SimpleDirectoryAnalyzer.Tests
             Scan(true);
         }
 
-        /// <summary>
-        /// Builds the filter as the Apply button does, from KB and dates.
-        /// </summary>
-        static ListFilter Filter(bool size, float fromKB, float toKB, bool date, DateTime from, DateTime to)
-        {
-            ListFilter lf = new ListFilter();
-            lf.sizeFilter = size;
-            lf.startSize = (decimal)CManager.KBToBytes(fromKB);
-            lf.endSize = (decimal)CManager.KBToBytes(toKB);
-            lf.dateFilter = date;
-            lf.startDate = from;
-            lf.endDate = to;
-            return lf;
-        }
-
         [Fact]
         public void SizeFilterKeepsFilesStrictlyInsideTheRange()
         {
             var lw = new ListView();
-            CManager.RefreshList(lw, Filter(true, 1, 3, false, Old, New));
+            CManager.RefreshList(lw, MainForm.MakeFilter(true, 1, 3, false, Old, New));
             Assert.Equal(new[] { "mid.TXT" }, Column(lw, 0));
 
-            CManager.RefreshList(lw, Filter(true, 3, 1, false, Old, New));
+            CManager.RefreshList(lw, MainForm.MakeFilter(true, 3, 1, false, Old, New));
             Assert.Empty(lw.Items);
 
             CManager.RefreshList(lw, new ListFilter());
@@ -54,14 +39,14 @@ namespace SimpleDirectoryAnalyzer.Tests
         public void DateFilterKeepsFilesWrittenInsideTheRange()
         {
             var lw = new ListView();
-            CManager.RefreshList(lw, Filter(false, 0, 0, true, Old.AddDays(1), New.AddDays(-1)));
+            CManager.RefreshList(lw, MainForm.MakeFilter(false, 0, 0, true, Old.AddDays(1), New.AddDays(-1)));
             Assert.Equal(new[] { "mid.TXT" }, Column(lw, 0));
 
-            CManager.RefreshList(lw, Filter(true, 1, 3, true, Old.AddDays(1), New.AddDays(1)));
+            CManager.RefreshList(lw, MainForm.MakeFilter(true, 1, 3, true, Old.AddDays(1), New.AddDays(1)));
             Assert.Equal(new[] { "mid.TXT" }, Column(lw, 0));
 
             // The next scan uses the filter in force.
-            CManager.RefreshList(lw, Filter(false, 0, 0, true, Mid.AddDays(1), New.AddDays(1)));
+            CManager.RefreshList(lw, MainForm.MakeFilter(false, 0, 0, true, Mid.AddDays(1), New.AddDays(1)));
             Assert.Equal(3, Scan(true).Items.Count);
         }
 
