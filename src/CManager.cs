@@ -344,10 +344,15 @@ namespace SimpleDirectoryAnalyzer
                 return;
             }
 
+            // Links to folders are not followed: one that points back up the tree would make
+            // the walk go round until the path can no longer be resolved.
             DirectoryInfo[] aDirs = dir.GetDirectories();
             foreach (DirectoryInfo d in aDirs)
             {
-                GetFilesSubDirs(d.FullName, aList);
+                if ((d.Attributes & FileAttributes.ReparsePoint) == 0)
+                {
+                    GetFilesSubDirs(d.FullName, aList);
+                }
             }
         }
         /// <summary>

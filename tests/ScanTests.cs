@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -32,7 +33,14 @@ namespace SimpleDirectoryAnalyzer.Tests
             Assert.Equal(Path.Combine(root, "sub"), inner.SubItems[1].Text);
             Assert.Equal(".txt", inner.SubItems[2].Text);
             Assert.Equal(2.0f.ToString("#0.000"), inner.SubItems[3].Text);
+
+            // A link back up the tree is not followed.
+            Assert.Equal(0, symlink(root, Path.Combine(root, "sub", "up")));
+            Assert.Equal(3, Scan(true).Items.Count);
         }
+
+        [DllImport("libc")]
+        static extern int symlink(string target, string link);
 
         [Fact]
         public void StopEndsTheScanAndAResetLetsTheNextOneRun()

@@ -48,6 +48,8 @@ namespace SimpleDirectoryAnalyzer.Tests
             // The next scan uses the filter in force.
             CManager.RefreshList(lw, MainForm.MakeFilter(false, 0, 0, true, Mid.AddDays(1), New.AddDays(1)));
             Assert.Equal(3, Scan(true).Items.Count);
+            CManager.RefreshList(lw, MainForm.MakeFilter(true, 0, 1, true, Mid.AddDays(1), New.AddDays(1)));
+            Assert.Equal(2, Scan(true).Items.Count);
         }
 
         [Fact]
