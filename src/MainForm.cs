@@ -230,6 +230,31 @@ namespace SimpleDirectoryAnalyzer
             lw.ListViewItemSorter = null;
         }
 
+        /// <summary>
+        /// Sets up a report of the current scan from the views, given in the order of their tabs,
+        /// with the sections whose flags are set.
+        /// </summary>
+        internal static CHTMLReport MakeReport(ListView[] views, bool subfolders, bool files, bool biggest, bool types, bool hidden, bool duplicates)
+        {
+            CHTMLReport report = new CHTMLReport();
+            report.ListFiles = views[0];
+            report.ListBiggest = views[1];
+            report.ListExt = views[2];
+            report.ListHidden = views[3];
+            report.ListDup = views[4];
+            report.Folder = CManager.Folder;
+            report.TotalFiles = CManager.FilesCount.ToString();
+            report.TotalSize = CManager.FolderSize.ToString("#0.000");
+            report.IncludeSubfolders = subfolders;
+            report.ListFilterObject = CManager.ListFilterCurrent;
+            report.IncludeFileList = files;
+            report.IncludeBiggest = biggest;
+            report.IncludeExtensionList = types;
+            report.IncludeHiddenList = hidden;
+            report.IncludeDuplicateList = duplicates;
+            return report;
+        }
+
         private void buttonReport_Click(object sender, EventArgs e)
         {
             if (saveFileDialog.ShowDialog(this) != DialogResult.OK)
@@ -237,22 +262,8 @@ namespace SimpleDirectoryAnalyzer
                 return;
             }
 
-            CHTMLReport report = new CHTMLReport();
-            report.ListFiles = listViewFiles;
-            report.ListExt = listViewExtensions;
-            report.ListDup = listViewDuplicates;
-            report.ListHidden = listViewHidden;
-            report.ListBiggest = listViewBiggest;
-            report.Folder = CManager.Folder;
-            report.TotalFiles = CManager.FilesCount.ToString();
-            report.TotalSize = CManager.FolderSize.ToString("#0.000");
-            report.IncludeSubfolders = scannedSubfolders;
-            report.ListFilterObject = CManager.ListFilterCurrent;
-            report.IncludeFileList = checkBoxReportFiles.Checked;
-            report.IncludeExtensionList = checkBoxReportTypes.Checked;
-            report.IncludeDuplicateList = checkBoxReportDuplicates.Checked;
-            report.IncludeHiddenList = checkBoxReportHidden.Checked;
-            report.IncludeBiggest = checkBoxReportBiggest.Checked;
+            CHTMLReport report = MakeReport(views, scannedSubfolders, checkBoxReportFiles.Checked, checkBoxReportBiggest.Checked,
+                checkBoxReportTypes.Checked, checkBoxReportHidden.Checked, checkBoxReportDuplicates.Checked);
             report.WriteReport();
             try
             {

@@ -29,22 +29,8 @@ namespace SimpleDirectoryAnalyzer.Tests
             CManager.ListHiddenFiles(hidden);
             CManager.ListBiggest(biggest, 10);
 
-            // Set up as the window's Save report button does, with Hidden files unchecked.
-            CHTMLReport report = new CHTMLReport();
-            report.ListFiles = files;
-            report.ListExt = ext;
-            report.ListDup = dup;
-            report.ListHidden = hidden;
-            report.ListBiggest = biggest;
-            report.Folder = CManager.Folder;
-            report.TotalFiles = CManager.FilesCount.ToString();
-            report.TotalSize = CManager.FolderSize.ToString("#0.000");
-            report.IncludeSubfolders = true;
-            report.ListFilterObject = CManager.ListFilterCurrent;
-            report.IncludeFileList = true;
-            report.IncludeExtensionList = true;
-            report.IncludeDuplicateList = true;
-            report.IncludeBiggest = true;
+            // As the Save report button does, with Hidden files unchecked.
+            CHTMLReport report = MainForm.MakeReport(new[] { files, biggest, ext, hidden, dup }, true, true, true, true, false, true);
             report.WriteReport();
             string path = Path.Combine(root, "report.html");
             report.Save(path);
