@@ -41,11 +41,11 @@ namespace SimpleDirectoryAnalyzer
         /// </summary>
         public static void ListBiggest(ListView LW,int top)
         {
-            var topBigggest = from file in files
-                              orderby file.Length descending
-                              select file;
+            var biggestFirst = from file in files
+                               orderby file.Length descending
+                               select file;
 
-            var list = topBigggest.Take(top);
+            var topBiggest = biggestFirst.Take(top);
 
             // Hiding the list while it is refilled avoids a repaint for each row; the end of the
             // method must make it visible again.
@@ -53,19 +53,19 @@ namespace SimpleDirectoryAnalyzer
             LW.Visible = false;
             LW.Items.Clear();
 
-            List<ListViewItem> list2 = new List<ListViewItem>();
-            foreach (FileInfo file2 in list)
+            List<ListViewItem> items = new List<ListViewItem>();
+            foreach (FileInfo file in topBiggest)
             {
                 var item = new ListViewItem();
-                item.Text = file2.Name;
-                item.SubItems.Add(file2.DirectoryName);
-                item.SubItems.Add(file2.Extension);
+                item.Text = file.Name;
+                item.SubItems.Add(file.DirectoryName);
+                item.SubItems.Add(file.Extension);
 
 
                 // The length is converted to float before scaling. For very large files float
                 // keeps only about seven significant digits, so the low digits of the byte count
                 // are lost.
-                float Size = file2.Length;
+                float Size = file.Length;
 
                 Size = GetSize(Size, SizeUnit.Bytes, SizeUnitInUse);
 
@@ -75,18 +75,18 @@ namespace SimpleDirectoryAnalyzer
                 // The tag stores the KB and MB sizes next to the text, so a unit switch can
                 // rewrite the column without reading FileInfo again.
                 FileSizes FS = new FileSizes();
-                FS.KBSize = GetSize(file2.Length, SizeUnit.Bytes, SizeUnit.KB);
-                FS.MBSize = GetSize(file2.Length, SizeUnit.Bytes, SizeUnit.MB);
+                FS.KBSize = GetSize(file.Length, SizeUnit.Bytes, SizeUnit.KB);
+                FS.MBSize = GetSize(file.Length, SizeUnit.Bytes, SizeUnit.MB);
 
                 SubItem.Tag = FS;
                 item.SubItems.Add(SubItem);
-                list2.Add(item);
+                items.Add(item);
             }
 
             // Calling AddRange with an empty array is skipped on purpose.
-            if (list2.Count > 0)
+            if (items.Count > 0)
             {
-                LW.Items.AddRange(list2.ToArray());
+                LW.Items.AddRange(items.ToArray());
             }
 
             LW.Visible = true;
@@ -368,12 +368,12 @@ namespace SimpleDirectoryAnalyzer
             }
             
 
-            List<FileInfo> List = new List<FileInfo>();
+            List<FileInfo> list = new List<FileInfo>();
 
             if (subfolders == true)
             {
-                GetFilesSubDirs(Folder, List);
-                return List;
+                GetFilesSubDirs(Folder, list);
+                return list;
             }
 
             return new List<FileInfo>(f.GetFiles("*.*", SearchOption.TopDirectoryOnly));
