@@ -115,14 +115,14 @@ namespace SimpleDirectoryAnalyzer
                 // Both size limits are exclusive: a file whose length equals startSize or endSize
                 // is left out. The limits are compared as raw bytes.
                 FileList = from file in files
-                           where (decimal)file.Length < lf.endSize && (decimal)file.Length > lf.startSize
+                           where file.Length < lf.endSize && file.Length > lf.startSize
                            select file;
             }
 
             if (lf.sizeFilter && lf.dateFilter)
             {
                 FileList = from file in files
-                           where (decimal)file.Length < lf.endSize && (decimal)file.Length > lf.startSize
+                           where file.Length < lf.endSize && file.Length > lf.startSize
                            && file.LastWriteTime < lf.endDate && file.LastWriteTime > lf.startDate
                            select file;
             }
@@ -200,14 +200,14 @@ namespace SimpleDirectoryAnalyzer
             if (lf.sizeFilter && lf.dateFilter == false)
             {
                 FileList = from file in files
-                           where (decimal)file.Length < lf.endSize && (decimal)file.Length > lf.startSize
+                           where file.Length < lf.endSize && file.Length > lf.startSize
                            select file;
             }
 
             if (lf.sizeFilter && lf.dateFilter)
             {
                 FileList = from file in files
-                           where (decimal)file.Length < lf.endSize && (decimal)file.Length > lf.startSize
+                           where file.Length < lf.endSize && file.Length > lf.startSize
                            && file.LastWriteTime < lf.endDate && file.LastWriteTime > lf.startDate
                            select file;
             }
@@ -409,12 +409,10 @@ namespace SimpleDirectoryAnalyzer
                 int Count = ext.Count;
 
                 item.SubItems.Add(Count.ToString());
-                decimal Percentage = new decimal(0);
-
                 // Decimal division keeps the share exact to two places. For example, 3 of 8 files
                 // gives 37.50. Because this runs only once per group, at least one file exists and
                 // the division by zero cannot happen here.
-                Percentage = (decimal)((decimal)Count / (decimal)AllFilesCount) * 100;
+                decimal Percentage = (decimal)Count / AllFilesCount * 100;
 
                 item.SubItems.Add(Percentage.ToString("#0.00"));
                 
@@ -473,10 +471,6 @@ namespace SimpleDirectoryAnalyzer
                           select new { FileName = f.Key, Files = f, Count = f.Count() };
 
             var dup = results.Where(dupFile => dupFile.Count > 1);
-
-            // These two values are computed but not used for display.
-            int Counter = dup.Count();
-            string count = Counter.ToString();
 
 
             List<ListViewItem> items = new List<ListViewItem>();
