@@ -335,8 +335,7 @@ namespace SimpleDirectoryAnalyzer
             }
 
 
-            // This call is outside the try block, so an error here goes up to the caller. The
-            // directories are then read a second time below.
+            // This call is outside the try block, so an error here goes up to the caller.
             var dirs = dir.GetDirectories();
 
             if (dirs.Count() == 0)
@@ -346,8 +345,7 @@ namespace SimpleDirectoryAnalyzer
 
             // Links to folders are not followed: one that points back up the tree would make
             // the walk go round until the path can no longer be resolved.
-            DirectoryInfo[] aDirs = dir.GetDirectories();
-            foreach (DirectoryInfo d in aDirs)
+            foreach (DirectoryInfo d in dirs)
             {
                 if ((d.Attributes & FileAttributes.ReparsePoint) == 0)
                 {
